@@ -14,7 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using JalroVik.Erp12;
+using JalroVik.Ralvanor;
 using JalroVik.ZRapor;
 
 namespace JalroVik
@@ -144,9 +144,9 @@ namespace JalroVik
                 FisKapatmalariAyriMuhasebelessin = getFindParam(ParamTb, "AD='Fiş Kapatmaları Ayrı Muhasebeleşsin'", "DEGER_STR").ToUpper() == "TRUE";
                 stokKartlariStokGruptanKodAlsin = getFindParam(ParamTb, "AD='Stok Hesap Kodları Gruptan'", "DEGER_STR").ToUpper() == "TRUE";
                 decimal deger;
-                // The result is FarkliStokHaraketi only when DEGER_DEC parses and equals 2. A
-                // missing row, an empty value or any other number gives AyniStokHaraketi.
-                ZStokAktarimTuru = decimal.TryParse(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC").ToString(), out deger) && Convert.ToDecimal(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC")) == 2 ? StokAktarimTuru.FarkliStokHaraketi : StokAktarimTuru.AyniStokHaraketi;
+                // The result is DepartmanaGore only when DEGER_DEC parses and equals 2. A
+                // missing row, an empty value or any other number gives KdvOraninaGore.
+                ZStokAktarimTuru = decimal.TryParse(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC").ToString(), out deger) && Convert.ToDecimal(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC")) == 2 ? StokAktarimTuru.DepartmanaGore : StokAktarimTuru.KdvOraninaGore;
 
                 satMalMaliyetYansit = getFindParam(ParamTb, "AD='Sat. Malın Maliyeti Yansıt'", "DEGER_STR").ToUpper() == "TRUE";
 

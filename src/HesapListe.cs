@@ -8,7 +8,6 @@
  * box, guarded by the tx flag.
  */
 using JalroVik.Muhasebe;
-using JalroVik.VeriTabani;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

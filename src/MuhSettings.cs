@@ -15,14 +15,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using JalroVik.Ralvanor.Firma;
-using JalroVik.Ralvanor.Stok;
 using JalroVik.Fis;
 using JalroVik.Param;
 using JalroVik.Mitafen;
 using JalroVik.Baglanti;
 using JalroVik.ZRapor;
 using System.Resources;
-using JalroVik.Ralvanor.Cari;
 using JalroVik.Properties;
 
 namespace JalroVik

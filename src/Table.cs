@@ -72,7 +72,7 @@ namespace JalroVik
         /// candidate that needs no default filled in. Such columns get an empty
         /// DefaultValueCommand.
         /// </summary>
-        public void ColumnsAdd(string columnName, string ColumnType, string ColumnProperty, bool PrimaryKey = false)
+        public void ColumnsAdd(string columnName, string ColumnType, string ColumnProperty = "", bool PrimaryKey = false)
         {
             if (PrimaryKey == true)
             {
@@ -117,7 +117,7 @@ namespace JalroVik
         /// This overload does the same checks as the one above and also stores DefaultValueCommand.
         /// AddColumnDataBase runs that command after it adds the column to an existing table.
         /// </summary>
-        public void ColumnsAdd(string columnName, string ColumnType, string ColumnProperty, bool PrimaryKey = false, string DefaultValueCommand = "")
+        public void ColumnsAdd(string columnName, string ColumnType, string ColumnProperty, bool PrimaryKey, string DefaultValueCommand = "")
         {
             if (PrimaryKey == true)
             {

@@ -17,6 +17,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using JalroVik.Ralvanor;
 
 namespace JalroVik.Fis
 {
