@@ -2144,7 +2144,7 @@ END
             // and BORC under TR_MUH_STOK_ALIS, the latter with BASLIK 1. Both rows of a pair carry
             // the same amount, so an output line of 50 gives BORC 50, ALACAK 50 and FARK 0.
             // Accounts come only from the STOK card, and zero-amount rows are kept.
-            SP.CreateCommandText = @"CREATE PROCEDURE MUH_URETIM_BEKLEYEN (@BASTARIH DATETIME ,@BITTARIH DATETIME,@TUR BIGINT=0,@LOKASYON NVARCHAR(MAX)='')
+            SP.CreateCommandText = @"CREATE PROCEDURE MUH_URETIM_BEKLEYEN (@BASTARIH DATETIME ,@BITTARIH DATETIME,@TUR BIGINT=0,@LOKASYON NVARCHAR(MAX)='',@BIRLESIM CHAR(1)='B')
 AS 
 BEGIN
         EXEC MUH_KOD_TEMIZLE

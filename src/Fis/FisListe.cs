@@ -640,7 +640,7 @@ namespace JalroVik.Fis
                     m_qs.Add(prm);
 
                 }
-
+                Program.DL.ExeCute(m_qs, Program.DBI);
             }
         }
 
@@ -800,7 +800,7 @@ namespace JalroVik.Fis
                                 // Unticking the group here makes the outer loop skip its other
                                 // rows, so each SMMID is processed once.
                                 item["SEC"] = false;
-                                var id = Convert.ToInt64(dr.Cells["ID"].Value);
+                                var id = Convert.ToInt64(item["ID"]);
                                 ids.Add(id.ToString());
                             }
                             grdParam.EndEdit();
@@ -917,8 +917,8 @@ namespace JalroVik.Fis
             };
 
             cols.Clear();
-            // FIS and STOK pending modes share the first list, and their sent modes share the
-            // second.
+            // FIS, STOK and URETIM pending modes share the first list, and their sent modes share
+            // the second.
             if (ProcedureName.Contains("FIS_BEKLEYEN"))
                 cols.AddRange(prc1);
             if (ProcedureName.Contains("FINANS_BEKLEYEN"))
@@ -930,6 +930,10 @@ namespace JalroVik.Fis
             if (ProcedureName.Contains("STOK_BEKLEYEN"))
                 cols.AddRange(prc1);
             if (ProcedureName.Contains("STOK_GITMIS"))
+                cols.AddRange(prc2);
+            if (ProcedureName.Contains("URETIM_BEKLEYEN"))
+                cols.AddRange(prc1);
+            if (ProcedureName.Contains("URETIM_GITMIS"))
                 cols.AddRange(prc2);
 
             if (grdParam.Columns.Count > 0)
@@ -1207,8 +1211,8 @@ namespace JalroVik.Fis
                 Program.DL.TableFill(ref d0, prcName + lcksnStr, Program.DBI);
                 if (d0 != null)
                 {
-                    gt = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(BORC)", "") : 0;
-                    ct = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(ALACAK)", "") : 0;
+                    gt = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(GENELTOPLAM)", "") : 0;
+                    ct = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(GENELTOPLAM)", "") : 0;
                     if (grdParam.DataSource == null)
                     {
                         grdParam.DataSource = d0;
@@ -1309,8 +1313,8 @@ namespace JalroVik.Fis
                 if (d0 != null)
                 {
                     // The stock sent list sums BORC and ALACAK separately.
-                    gt = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(BORC)", "") : 0;
-                    ct = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(ALACAK)", "") : 0;
+                    gt = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(GENELTOPLAM)", "") : 0;
+                    ct = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(GENELTOPLAM)", "") : 0;
                     if (grdParam.DataSource == null)
                     {
                         grdParam.DataSource = d0;

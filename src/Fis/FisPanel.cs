@@ -378,6 +378,7 @@ namespace JalroVik.Fis
                     sSql2 = sSql2 + Basic.GetDovizId(rFis.CurCode).ToString() + ")";
                     detaylar.Add(sSql2);
                 }
+                Program.DL.ExeCute(detaylar, Program.DBI);
             }
         }
         /// <summary>
