@@ -87,15 +87,17 @@ namespace JalroVik
         }
 
         /// <summary>
-        /// Fills the table with the query's rows; the table keeps its name.
+        /// Fills the table with the query's rows; the table keeps its name. The query's values
+        /// come as parameters.
         /// </summary>
-        public bool TableFill(ref DataTable table, string sql, DataBaseInfo dbi)
+        public bool TableFill(ref DataTable table, string sql, DataBaseInfo dbi, params SqlParameter[] parametreler)
         {
             try
             {
                 using (var con = new SqlConnection(dbi.connectionstring))
                 using (var da = new SqlDataAdapter(Komut(con, sql)))
                 {
+                    da.SelectCommand.Parameters.AddRange(parametreler);
                     da.Fill(table);
                 }
                 return true;
