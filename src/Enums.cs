@@ -42,6 +42,7 @@ namespace JalroVik
     {
         Hesap = 0,
         Islem = 1,
-        Tumu = 2
+        Tumu = 2,
+        Kategori = 3
     }
 }

@@ -66,6 +66,8 @@ namespace JalroVik.Baglanti {
                 txFiltre.Tag = Bag.Filtre;
              }
 
+            txTablo.Text = Bag.Table;
+            txAlan.Text = Bag.Column;
             txName.Text = Bag.Name;
             this.Text = txAlan.Text;
         }
@@ -107,7 +109,7 @@ namespace JalroVik.Baglanti {
 
         private void btHesapSec_Click(object sender, EventArgs e) {
             Degisti();
-            Muhasebe.HesapListe ekran = new Muhasebe.HesapListe(YonlendirmeNesnesi.ListeTip.Liste,YonlendirmeNesnesi.SecimSeviye.Hesap);
+            HesapListe ekran = new HesapListe(ListeTip.Liste, SecimSeviye.Hesap);
             ekran.ShowDialog();
 
             // A null selectHesap, for example after the list is closed without a choice, keeps the
