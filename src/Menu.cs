@@ -68,6 +68,8 @@ namespace JalroVik {
                 this.Close();
             } else {
                 lbCSDesc.Text = Program.DL.ErrorMessage().ToString();
+                btnBaslat.Text = "Başlat";
+                btnBaslat.Enabled = true;
             }
                 
             }
