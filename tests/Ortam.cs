@@ -41,6 +41,7 @@ sealed class Servis : IDisposable
 {
     public readonly string Adres;
     readonly Process proc;
+    readonly string veri = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
 
     public Servis(string user = "u", string password = "p")
     {
@@ -50,7 +51,7 @@ sealed class Servis : IDisposable
         l.Stop();
         string dir = Path.GetDirectoryName(Path.GetDirectoryName(Kaynak()));
         proc = Process.Start(new ProcessStartInfo("python3",
-            $"\"{Path.Combine(dir, "stubs", "AccountingService", "accounting_stub.py")}\" --port {port} --user {user} --password {password} --data \"{Path.GetTempFileName()}\"")
+            $"\"{Path.Combine(dir, "stubs", "AccountingService", "accounting_stub.py")}\" --port {port} --user {user} --password {password} --data \"{veri}\"")
         { UseShellExecute = false, RedirectStandardOutput = true });
         proc.StandardOutput.ReadLine();
         Adres = $"http://127.0.0.1:{port}/WebService/ERP/MitafenSaveWebService.asmx";
@@ -64,5 +65,7 @@ sealed class Servis : IDisposable
     public void Dispose()
     {
         proc.Kill();
+        proc.WaitForExit();
+        File.Delete(veri);
     }
 }
