@@ -1312,7 +1312,7 @@ namespace JalroVik.Fis
                 Program.DL.TableFill(ref d0, prcName + lcksnStr, Program.DBI);
                 if (d0 != null)
                 {
-                    // The stock sent list sums BORC and ALACAK separately.
+                    // The stock sent list sums GENELTOPLAM.
                     gt = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(GENELTOPLAM)", "") : 0;
                     ct = d0.Rows.Count > 0 ? (decimal)d0.Compute("SUM(GENELTOPLAM)", "") : 0;
                     if (grdParam.DataSource == null)
