@@ -44,7 +44,7 @@ namespace JalroVik.Baglanti.Filtre
             foreach (ModuleAlan alan in alanlar)
             {
                 GRD.Rows.Insert(i, new Object[] { "" });
-                DataGridViewRow row = GRD.Rows[GRD.Rows.Count-1];
+                DataGridViewRow row = GRD.Rows[i];
                 row.Cells["Id"].Value = i.ToString();
                 row.Cells["Alan"].Value = alan.Name;
                 row.Cells["Type"].Value = alan.type.ToString();
