@@ -19,14 +19,17 @@ namespace JalroVik.Baglanti {
 
 
         /// <summary>
-        /// Starts from Hesap with any "!" and "L" removed. It then appends "!" for a fixed account,
+        /// Starts from Hesap with a trailing "L" plus the column, and then a trailing "!", removed. It then appends "!" for a fixed account,
         /// or "L" followed by the column for a location-based one. For example, "120" gives "120!",
         /// or "120LAD" with column AD.
         /// </summary>
         public baglantiResponse SaveBaglanti() {
 
             baglantiResponse response = new baglantiResponse();
-            string hesap=Hesap.Replace("!","").Replace("L","");
+            string hesap=Hesap;
+            if (!string.IsNullOrEmpty(this.LokasyonColumn) && hesap.EndsWith("L" + this.LokasyonColumn))
+                hesap = hesap.Substring(0, hesap.Length - this.LokasyonColumn.Length - 1);
+            hesap = hesap.TrimEnd('!');
             if (SabitHesap) hesap += "!";
             if (LokasyonBazli) { hesap += "L"; hesap += this.LokasyonColumn; }
             string command = "";
@@ -43,15 +46,16 @@ namespace JalroVik.Baglanti {
                     
             }
             else if (this.Id > 0) {
-                command = "UPDATE MUH_BAGLANTI SET AD='"+Sql(this.Name.Trim())+"',HESAP_KODU='"+Sql(hesap.Trim())+"',SART='"+Sql(this.Filtre.Trim())+"' OUTPUT INSERTED.ID WHERE ID=" + this.Id.ToString();
+                command = "UPDATE MUH_BAGLANTI SET AD='"+Sql(this.Name.Trim())+"',HESAP_KODU='"+Sql(hesap.Trim())+"',SART='"+Sql(this.Filtre == null ? null : this.Filtre.Trim())+"' OUTPUT INSERTED.ID WHERE ID=" + this.Id.ToString();
                 
             }
             if (command != "") {
                 // Both commands return the affected ID through OUTPUT INSERTED.ID. An Id of 0 is
                 // treated as failure, and the error message is attached.
-                this.Id = JalroVik.Program.DL.GetInt64(command, 0, JalroVik.Program.DBI);
-                response.result = Id > 0;
-                if (Id == 0)
+                long newId = JalroVik.Program.DL.GetInt64(command, 0, JalroVik.Program.DBI);
+                if (newId > 0) this.Id = newId;
+                response.result = newId > 0;
+                if (newId == 0)
                     response.Exception = JalroVik.Program.DL.ErrorMessage();
                 // After a command, Hesap holds the encoded code that was written.
                 Hesap = hesap;
