@@ -176,7 +176,7 @@ namespace JalroVik
 
                 ZGonderilsin = getFindParam(ParamTb, "AD='Z Raporu Aktar'", "DEGER_STR").ToUpper() == "TRUE";
                 string value = getFindParam(ParamTb, "AD='InterPos Veritabanı'", "DEGER_STR");
-                if (value != null)
+                if (!string.IsNullOrEmpty(value))
                 {
                     // The register gets Id 0 and takes the DEGER_STR text as its connection
                     // string.
