@@ -6,6 +6,7 @@
  * connectionstring; only these calls bring the two forms back in step.
  */
 using System;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 
@@ -196,15 +197,36 @@ namespace JalroVik
                     //şifrenin tutulduğu kısım
                     if (item.ToUpper(cultureInfo).Contains("PASSWORD"))
                     {
-                        string[] d1 = item.Split('=');
-                        if (d1.Length > 0)
+                        string[] d1 = item.Split(new[] { '=' }, 2);
+                        if (d1.Length > 1)
                         {
-                            this.password = d1[1].ToString();
+                            this.password = this.PasswordFromConnectionString(d1[1].ToString());
                         }
                     }
                 }
             }
 
+        }
+        /// <summary>
+        /// Reads the Password value from the whole connection string, honouring quoting.
+        /// Returns the given text if the string cannot be read that way.
+        /// </summary>
+        private string PasswordFromConnectionString(string fallback)
+        {
+            try
+            {
+                var builder = new DbConnectionStringBuilder();
+                builder.ConnectionString = this.connectionstring;
+                object value;
+                if (builder.TryGetValue("Password", out value) && value != null)
+                {
+                    return value.ToString();
+                }
+            }
+            catch (ArgumentException)
+            {
+            }
+            return fallback;
         }
         /// <summary>
         /// Veritabanı ile ilgili parametrelerin ayarlanmasını sağlar
