@@ -849,7 +849,7 @@ namespace JalroVik.Fis
                 }
             }
 
-            if (this.ProcedureName == "MUH_FIS_BEKLEYEN")
+            if (this.ProcedureName == "MUH_FIS_BEKLEYEN" || this.ProcedureName == "MUH_STOK_BEKLEYEN")
             {
                 // The voucher list comes from getFisTable, which returns only header rows. A null
                 // return, for no rows or no headers, clears the grid.
