@@ -421,7 +421,7 @@ namespace JalroVik
                     if (_tip == ListeTip.Tree)
                     {
                         // The tree node is removed only after Delete reports success.
-                        tvHesap.SelectedNode.Parent.Nodes.Remove(tvHesap.SelectedNode);
+                        tvHesap.SelectedNode.Remove();
                     }
                     else if (_tip == ListeTip.Liste)
                     {
@@ -443,7 +443,7 @@ namespace JalroVik
                                 dtb = ((DataView)this.grdHesap.DataSource).Table;
 
                             dtb.Rows.Clear();
-                            dtb.Load(new DataTableReader(Hesaplar.Instance().HesapDataTable()));
+                            dtb.Load(new DataTableReader(new DataView(Hesaplar.Instance().HesapDataTable(), "SEVIYE>1", "", DataViewRowState.CurrentRows).ToTable()));
                         }
 
                         this.grdHesap.Sort(this.grdHesap.Columns["KOD"], ListSortDirection.Ascending);
