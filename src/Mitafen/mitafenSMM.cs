@@ -284,14 +284,13 @@ namespace JalroVik.Mitafen
                         Ad = aciklama
                     };
                     // Codes containing "L" are resolved through OzellikliHesap using the DHESAP_AD
-                    // text and LOKASYON. When that fails, hespMitafen keeps the freshly constructed
-                    // Hesap rather than the row's own code.
+                    // text and LOKASYON. When that fails, hespMitafen keeps the row's own code and
+                    // name.
                     if (h.Kod.Contains("L"))
                     {
                         string lokasyonAciklama = dr1["DHESAP_AD"].ToString();
                         HesapResponse hlkResp = Hesaplar.Instance().OzellikliHesap(h.Kod, lokasyonAciklama, dr1["LOKASYON"].ToString());
-                        if (hlkResp.result)
-                            hespMitafen = hlkResp.hesap;
+                        hespMitafen = hlkResp.result ? hlkResp.hesap : h;
                     }
                     else
                         hespMitafen = h;
