@@ -78,7 +78,7 @@ namespace JalroVik
             }
             else
             {
-                Hesap bak = Hesaplar.Instance().BulHesapKod(anaHesap.Kod + "." + txHesapKodu.Text);
+                Hesap bak = Hesaplar.Instance().BulHesapKod(anaHesap.Kod + "." + txHesapKodu.Text.Trim());
                 // A new account clashes with any match; an edited one only with a match whose Id
                 // differs, so re-saving it under its own code passes.
                 if ((!UpdateHesap && bak != null) || (UpdateHesap && bak != null && bak.Id != newHesap.Id))
@@ -110,9 +110,9 @@ namespace JalroVik
                             // When the saved segment sorts after the parent's last sub-code as a
                             // string, it becomes the new last code, so the next new-account dialog
                             // proposes from it.
-                            if (string.Compare(anaHesap.EnSonAltHesapKodu.value, txHesapKodu.Text) == -1)
+                            if (string.Compare(anaHesap.EnSonAltHesapKodu.value, txHesapKodu.Text.Trim()) == -1)
                             {
-                                anaHesap.EnSonAltHesapKodu.value = txHesapKodu.Text;
+                                anaHesap.EnSonAltHesapKodu.value = txHesapKodu.Text.Trim();
                             }
                             Kaydedildi = true;
                         }
