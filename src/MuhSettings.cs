@@ -64,6 +64,7 @@ namespace JalroVik
             // The designer must run first, because both load calls look up designer nodes such as
             // ndBaglantilar by name and index the result without checking it.
             InitializeComponent();
+            treeView1.NodeMouseClick += (s, a) => { if (a.Button == MouseButtons.Right) menuTree.Tag = a.Node; };
             loadMuhasebeBaglantilari();
             loadCalismaZamani();
             lbTitle.Text = GetFirma.FirmaAdi;
@@ -173,6 +174,8 @@ namespace JalroVik
 
                 menuCalismaYili.Text = Basic.CalismaYili.ToString();
                 menuCalismaYili.Tag = ((ToolStripMenuItem)sender);
+
+                PeriyotDegistir();
             }
         }
 
@@ -390,7 +393,8 @@ namespace JalroVik
                         TreeNode ndBekleyenZRapor = new TreeNode
                         {
                             Name = "ndBekleyenZRapor",
-                            Text = "Z Rapor"
+                            Text = "Z Rapor",
+                            Tag = "P"
                         };
 
                         // The Z report node is added under the last top-level ndMuhasebelesecek
@@ -585,7 +589,7 @@ namespace JalroVik
 
         /// <summary>
         /// Closes the current child view and opens the Genel parameter grid in its place. FL and ZL
-        /// are left as they are.
+        /// are disposed and cleared.
         /// </summary>
         private void GenelParamatreAc(string text)
         {
@@ -595,6 +599,16 @@ namespace JalroVik
                 if (cdel.GetType().Name == "ParamPanel" || cdel.GetType().Name == "FisPanel" ||
                     cdel.GetType().Name == "FisListe" || cdel.GetType().Name == "FImport")
                     cdel.Dispose();
+            }
+            if (FL != null)
+            {
+                FL.Dispose();
+                FL = null;
+            }
+            if (ZL != null)
+            {
+                ZL.Dispose();
+                ZL = null;
             }
 
             ParamPanel cp = newParamPanel("Genel");
@@ -641,11 +655,14 @@ namespace JalroVik
         {
             // The context menu is attached only to ndBaglantilar and ndKontroller, so only those
             // two nodes reach this handler.
-            if (treeView1.SelectedNode.Name == "ndBaglantilar")
+            TreeNode node = menuTree.Tag as TreeNode ?? treeView1.SelectedNode;
+            if (node == null)
+                return;
+            if (node.Name == "ndBaglantilar")
             {
                 loadMuhasebeBaglantilari();
             }
-            if (treeView1.SelectedNode.Name == "ndKontroller")
+            if (node.Name == "ndKontroller")
             {
                 // The check flag is forced on so a manual refresh runs even when automatic checks
                 // are off, then restored so later activations behave as before.
