@@ -91,6 +91,7 @@ namespace JalroVik.Muhasebe
         private HesapResponse Add()
         {
             long sequencesn = Program.DL.GetSequences("MUH_HESAP", Program.DBI);
+            Hesap hesapUst = Hesaplar.Instance().BulHesapId(UstId);
             string insertQuery = "INSERT INTO MUH_HESAP (ID,USTID,KOD,AD,SEVIYE,GONDERILDI) VALUES (";
             insertQuery += sequencesn.ToString() + "," + UstId.ToString() + ",'" + SqlMetin(Kod) + "','" + SqlMetin(Ad) + "'," + Seviye.ToString() + ",0)";
             if (Program.DL.ExeCute(insertQuery, Program.DBI))
@@ -98,15 +99,17 @@ namespace JalroVik.Muhasebe
                 // A new account starts with "0000", so its first child generated through artir
                 // gets "0001".
                 EnSonAltHesapKodu = new kodstring { value = "0000" };
-                // The last dot segment is compared with the fixed "0000", not with the parent's
-                // current value. For example, "770.0004.0003" gives 3 > 0, so the parent's suffix
-                // becomes "0003" with length 4. A suffix that does not fit Int16 leaves the parent
-                // untouched.
-                if (Int16.TryParse(Kod.Split('.').Last(), out _)
-                    && Int16.TryParse(EnSonAltHesapKodu.value, out _)
-                    && Convert.ToInt16(Kod.Split('.').Last()) > Convert.ToInt16(EnSonAltHesapKodu.value))
+                if (hesapUst != null)
+                    hesapUst.AltHesapSayisi++;
+                // The last dot segment is compared with the parent's current value. For example,
+                // "770.0004.0003" under a parent at "0002" gives 3 > 2, so the parent's suffix
+                // becomes "0003" with length 4. A suffix that does not fit Int16, or a missing
+                // parent, leaves the parent untouched.
+                if (hesapUst != null
+                    && Int16.TryParse(Kod.Split('.').Last(), out _)
+                    && Int16.TryParse(hesapUst.EnSonAltHesapKodu.value, out _)
+                    && Convert.ToInt16(Kod.Split('.').Last()) > Convert.ToInt16(hesapUst.EnSonAltHesapKodu.value))
                 {
-                    Hesap hesapUst = Hesaplar.Instance().BulHesapId(UstId);
                     hesapUst.EnSonAltHesapKodu.value = Kod.Split('.').Last();
                     hesapUst.AltHesapBoyu = Kod.Split('.').Last().Length;
                 }
@@ -144,6 +147,9 @@ namespace JalroVik.Muhasebe
 				{
 					// Removes this exact instance from the cached list.
 					Hesaplar.Instance().RemoveHesap(this);
+					Hesap hesapUst = Hesaplar.Instance().BulHesapId(UstId);
+					if (hesapUst != null)
+						hesapUst.AltHesapSayisi--;
 					return new HesapResponse { result = true, message = "Hesap Silindi" };
 				}
 				else
@@ -431,13 +437,16 @@ namespace JalroVik.Muhasebe
 
 		public void AddHesap(Hesap hsp)
 		{
+			if (list == null || list.Count == 0)
+				getListe();
+			list.RemoveAll(h => h.Id == hsp.Id);
 			list.Add(hsp);
 			LoadTable();
 		}
 
 		/// <summary>
 		/// The code before the first "L" names the parent, so "770L" looks up "770". An
-		/// intermediate is matched by a code starting with that prefix and by name, ignoring case.
+		/// intermediate is matched as a direct child of that parent and by name, ignoring case.
 		/// A new intermediate gets the parent's next suffix padded to 4, so "0003" gives
 		/// "770.0004". A leaf is then created under it, or an existing leaf with the same name is
 		/// returned.
@@ -463,7 +472,7 @@ namespace JalroVik.Muhasebe
 					 * Özellikli hesaplara istek olarak gelen aynı hesap koduyla birlikte farklı hesap adlarıyla da
 					 * işlem yapılması için ara hesapların açılması gerekmektedir.
 					 */
-					Hesap checkAraHesap = list.Find(h=>h.Kod.StartsWith(hesapKodu.Split("L".ToCharArray(), 2)[0]) & h.Ad.ToUpper().Equals(araHesapAdi.ToUpper()));
+					Hesap checkAraHesap = list.Find(h=>h.UstId == ustHesap.Id & h.Ad.ToUpper().Equals(araHesapAdi.ToUpper()));
 					if (checkAraHesap == null)
 					{
 						araHesap = new Hesap
