@@ -868,8 +868,8 @@ namespace JalroVik.Param
 
         /// <summary>
         /// Builds one UPDATE per row, with the SET clause chosen by DEGER_TIPI and taken from the
-        /// HDEGER text. bigint, time, int and decimal go to DEGER_DEC, with int written as null
-        /// when empty and decimal commas turned into dots. bit and nvarchar go to DEGER_STR. A
+        /// HDEGER text. bigint, int and decimal go to DEGER_DEC, with bigint and int written as null
+        /// when empty and decimal commas turned into dots. bit, time and nvarchar go to DEGER_STR. A
         /// bigint combo also stores its shown text in DEGER_STR. Basic.ReadParameter runs after
         /// each failure and again at the end, after which Basic.genelAyarlarDegisti is set.
         /// </summary>
@@ -878,7 +878,7 @@ namespace JalroVik.Param
             foreach (DataGridViewRow row in (IEnumerable)this.grdParam.Rows)
             {
                 string dTip = row.Cells["DEGER_TIPI"].Value.ToString();
-                string deger = row.Cells["HDEGER"].Value.ToString();
+                string deger = Convert.ToString(row.Cells["HDEGER"].Value);
                 // Only the cell at index 9 is checked for a combo. Its EditedFormattedValue gives
                 // the shown AD text, while HDEGER's Value holds the ID.
                 string gType = row.Cells[9].GetType().Name;
@@ -891,7 +891,7 @@ namespace JalroVik.Param
                 string Update = "UPDATE MUH_PARAMS SET ";
                 if (dTip == "bigint")
                 {
-                    Update += "DEGER_DEC=" + SqlMetin(deger);
+                    Update += "DEGER_DEC=" + (deger == "" ? "null" : SqlMetin(deger));
                 }
                 if (dTip == "bigint" && dStr != "")
                 {
@@ -907,7 +907,7 @@ namespace JalroVik.Param
 
                 if (dTip == "time")
                 {
-                    Update += "DEGER_DEC=" + SqlMetin(deger);
+                    Update += "DEGER_STR=" + SqlMetin(deger);
                 }
 
                 if (dTip == "int")
@@ -1274,6 +1274,7 @@ namespace JalroVik.Param
                 DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                 if (e.CellStyle.Format.Equals("#"))
                 {
+                    tb.KeyPress -= this.editControlKeyPress;
                     this.editControlKeyPress = new KeyPressEventHandler(this.SadeceSayi);
                     tb.KeyPress += this.editControlKeyPress;
                     return;                    
@@ -1325,7 +1326,7 @@ namespace JalroVik.Param
         }
 
         /// <summary>
-        /// Places the shared picker or the Test button over the clicked cell. A text cell in a time
+        /// Places the shared picker or the Test button over the clicked cell. A text HDEGER cell in a time
         /// row gets the picker, seeded from today's date plus the cell text. "08:30" becomes 08:30
         /// today, and unparsable text falls back to midnight today. A text HDEGER cell in a [dbSec]
         /// row gets the button, two row heights wide and right-aligned: a 300 by 22 cell gives a 44
@@ -1335,12 +1336,16 @@ namespace JalroVik.Param
         {
                
             DataGridView grd = (DataGridView)sender;
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             DataGridViewRow r = grd.Rows[e.RowIndex];
             DataGridViewCell cell = grd.Rows[e.RowIndex].Cells[e.ColumnIndex];
             DateTimePicker ObjeTime = (DateTimePicker)Program.GetObject(grd, "DateTimePicker", "ObjeTime");
             Button ObjeButton = (Button)Program.GetObject(grd, "Button", "ObjeButton");
 
-            if (cell.GetType().Name.Equals("DataGridViewTextBoxCell") && r.Cells["DEGER_TIPI"].Value.ToString()== "time")
+            if (cell.GetType().Name.Equals("DataGridViewTextBoxCell") && grd.Columns[e.ColumnIndex].Name == "HDEGER" && r.Cells["DEGER_TIPI"].Value.ToString()== "time")
             {
                 this.RECTANGLE = grd.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
                 ObjeTime.Size = new Size(this.RECTANGLE.Width, this.RECTANGLE.Height);
