@@ -299,7 +299,7 @@ namespace JalroVik.ZRapor
                 // forms batches.
                 foreach (DataGridViewRow row in GRDZListe.Rows)
                 {
-                    if (row.Cells["SEC"].Value.ToString().ToUpper() == "TRUE")
+                    if (row.Cells["SEC"].Value?.ToString().ToUpper() == "TRUE")
                     {
                         // Each ticked row is matched to its report in KasaTip.ZListe by comparing
                         // Id as text.
@@ -324,7 +324,7 @@ namespace JalroVik.ZRapor
                         }
 
                         // Gunluk: consecutive reports on the same calendar date are gathered; a
-                        // later date sends the gathered batch and starts a new one with this
+                        // different date sends the gathered batch and starts a new one with this
                         // report.
                         if (Basic.ZFisBirlestimeTuru == ZFisBirlestirmeTuru.Gunluk)
                         {
@@ -333,7 +333,7 @@ namespace JalroVik.ZRapor
                             {
                                 Rels.Add(rap);
                             }
-                            else if (rap.Tarih.Date > Tm)
+                            else
                             {
                                 SendMitafenFis(Rels.ToArray());
                                 Tm = rap.Tarih.Date;
@@ -348,14 +348,14 @@ namespace JalroVik.ZRapor
                             // The group key is year*10000 + month*100 +
                             // Basic.GetOnGunlukGrup(day); for month 3 and a group value of 2 the
                             // last four digits are 0302. Reports sharing a key are gathered, and a
-                            // larger key sends the batch and starts a new one.
+                            // different key sends the batch and starts a new one.
                             int Gr = (rap.Tarih.Year * 10000) + (rap.Tarih.Month * 100) + Basic.GetOnGunlukGrup(rap.Tarih.Day);
                             if (OnGuGr == 0) { OnGuGr = Gr; }
                             if (OnGuGr == Gr)
                             {
                                 Rels.Add(rap);
                             }
-                            else if (Gr > OnGuGr)
+                            else
                             {
                                 if (Rels.Count > 0)
                                 {
