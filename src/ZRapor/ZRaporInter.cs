@@ -97,6 +97,10 @@ namespace JalroVik.ZRapor
             Fis.Tarih = Tarih;
             Fis.ZNo = ZNo.ToString();
 
+            if (satislar == null)
+                satislar = new List<ZSatislar>();
+            if (tahsilatlar == null)
+                tahsilatlar = new List<ZTahsilat>();
             if (item.Table.Columns.Contains("INFO") && item["INFO"].ToString() != "")
             {
                 ZText = item["INFO"].ToString();
