@@ -69,7 +69,7 @@ public class AnaPencereTests : IDisposable
     }
 
     [Fact]
-    public void Choosing_a_month_re_dates_the_open_list()
+    public void Choosing_a_month_or_a_year_re_dates_the_open_list()
     {
         var liste = (FisListe)Ac("ndFisBekleyen");
         var ay = (ToolStripDropDownButton)strip.Items["menuCalismaAy"];
@@ -77,6 +77,9 @@ public class AnaPencereTests : IDisposable
         Assert.Equal(3, Basic.CalismaAyi);
         Assert.Equal(new DateTime(2026, 3, 1), Ortam.Bul<DateTimePicker>(liste, "DT1").Value);
         Assert.Equal(new DateTime(2026, 3, 31, 23, 59, 59), Ortam.Bul<DateTimePicker>(liste, "DT2").Value);
+        // What the item of another year does when it is clicked.
+        typeof(MuhSettings).GetMethod("menuCalismaYiliSec", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { new ToolStripMenuItem("2025"), EventArgs.Empty });
+        Assert.Equal(new DateTime(2025, 3, 1), Ortam.Bul<DateTimePicker>(liste, "DT1").Value);
     }
 
     [Fact]

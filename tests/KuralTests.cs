@@ -13,7 +13,7 @@ using Xunit;
 public class KuralTests
 {
     [Fact]
-    public void Connection_string_is_split_into_server_catalog_and_user()
+    public void Connection_string_is_split_into_server_catalog_user_and_password()
     {
         var dbi = new DataBaseInfo("x", "data source=srv\\SQL;initial catalog=ERP12;user id=u;password=p");
         Assert.Equal("srv\\SQL", dbi.hostName);
@@ -21,6 +21,7 @@ public class KuralTests
         Assert.Equal("u", dbi.userId);
         Assert.Equal("p", dbi.password);
         Assert.Equal("srv\\SQL\\ERP12", dbi.ToString());
+        Assert.Equal("p=q;r", new DataBaseInfo("x", "data source=srv;password=\"p=q;r\"").password);
     }
 
     [Fact]

@@ -1,9 +1,11 @@
 // Jobs 13, 15, 16, 19 and 22: accounts and vouchers go through MitafenSMM and the generated client
 // to the accounting service stand-in; the rules the voucher builders rest on.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using JalroVik;
 using JalroVik.Mitafen;
 using JalroVik.WellaVel;
@@ -91,6 +93,39 @@ public class ServisTests : IDisposable
         var z = ZRaporTests.Rapor(StokAktarimTuru.KdvOraninaGore, 5, 12, new DateTime(2026, 3, 7), 1902, ZRaporTests.KdvOranli);
         var sonuc = smm.cSaveAccMM(smm.getZFis(new IZRapor[] { z }));
         Assert.True(sonuc.Result, sonuc.Message);
+    }
+
+    [Fact]
+    public void Ticked_z_reports_out_of_date_order_are_each_posted_by_day_and_an_unticked_one_is_not()
+    {
+        var z8 = ZRaporTests.Rapor(StokAktarimTuru.KdvOraninaGore, 6, 13, new DateTime(2026, 3, 8), 1902, ZRaporTests.KdvOranli);
+        var z7 = ZRaporTests.Rapor(StokAktarimTuru.KdvOraninaGore, 5, 12, new DateTime(2026, 3, 7), 1902, ZRaporTests.KdvOranli);
+        var z9 = ZRaporTests.Rapor(StokAktarimTuru.KdvOraninaGore, 7, 14, new DateTime(2026, 3, 9), 1902, ZRaporTests.KdvOranli);
+        var kasalar = Basic.Kasalar;
+        var kasa = new PosInter { Name = "NPos Kasa", ConnectionString = Ortam.Kapali, ZListe = new List<IZRapor> { z8, z7, z9 } };
+        Basic.Kasalar = new List<IPosKasa> { kasa };
+        Basic.ZFisBirlestimeTuru = ZFisBirlestirmeTuru.Gunluk;
+        try
+        {
+            using (var ekran = new ZListe())
+            {
+                ekran.Show();
+                var grid = Ortam.Bul<DataGridView>(ekran, "GRDZListe");
+                grid.DataSource = kasa.ZListe;
+                grid.Rows[0].Cells["SEC"].Value = true;
+                grid.Rows[1].Cells["SEC"].Value = true;
+                typeof(ZListe).GetMethod("ZRaporGonder", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ekran, null);
+            }
+            Assert.Equal("Gönderildi", z8.Status);
+            Assert.Equal("Gönderildi", z7.Status);
+            Assert.NotEqual(z8.SmmId, z7.SmmId);
+            Assert.NotEqual("Gönderildi", z9.Status);
+        }
+        finally
+        {
+            Basic.Kasalar = kasalar;
+            Basic.ZFisBirlestimeTuru = ZFisBirlestirmeTuru.Birebir;
+        }
     }
 
     [Fact]

@@ -64,6 +64,14 @@ public class ZRaporTests
     }
 
     [Fact]
+    public void A_report_without_text_loads_with_no_sales_or_payments()
+    {
+        var z = Rapor(StokAktarimTuru.KdvOraninaGore, 7, 14, new DateTime(2026, 3, 9), 0, "");
+        Assert.Empty(z.satislar);
+        Assert.Empty(z.tahsilatlar);
+    }
+
+    [Fact]
     public void Several_reports_merge_into_one_voucher_numbered_across_reports_and_dated_to_the_ten_day_end()
     {
         var z1 = Rapor(StokAktarimTuru.KdvOraninaGore, 5, 12, new DateTime(2026, 3, 7), 1902, KdvOranli);
