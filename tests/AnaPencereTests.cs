@@ -1,5 +1,5 @@
-// Jobs 2 to 12, 14, 18 and 20 as far as they run without the ERP database: the main window opens
-// with the database unreachable and each screen opens from its tree node.
+// The main window as far as it runs without the ERP database: it opens with the database
+// unreachable and each screen opens from its tree node.
 using System;
 using System.Linq;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Job 1: the start dialog lists the connections of erp12.exe.config, shows the chosen one and
+// The start dialog lists the connections of erp12.exe.config, shows the chosen one and
 // tests it.
 using System.IO;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Jobs 9, 10, 12 and 17: the import, the link rule and its filter dialog, the chart of accounts and
+// The import, the link rule and its filter dialog, the chart of accounts and
 // the voucher view, over accounts and lookup values given in memory.
 using System;
 using System.Collections.Generic;

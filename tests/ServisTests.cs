@@ -1,4 +1,4 @@
-// Jobs 13, 15, 16, 19 and 22: accounts and vouchers go through MitafenSMM and the generated client
+// Accounts and vouchers go through MitafenSMM and the generated client
 // to the accounting service stand-in; the rules the voucher builders rest on.
 using System;
 using System.Collections.Generic;

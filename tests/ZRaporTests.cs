@@ -1,4 +1,4 @@
-// Jobs 20 to 22 without the POS database: the Z report parser, the voucher of one report and the
+// Without the POS database: the Z report parser, the voucher of one report and the
 // voucher merged from several.
 using System;
 using System.Data;
