@@ -32,7 +32,7 @@ namespace JalroVik
         /// ConnectionStringParse sets this to true when it finds Integrated Security=true.
         /// Otherwise it leaves the current value as it is.
         /// </summary>
-        public bool IntegradntegratedSecurity;
+        public bool IntegratedSecurity;
 
         /// <summary>
         /// Keys are upper-cased with English casing rules, so matching does not depend on the
@@ -63,7 +63,7 @@ namespace JalroVik
             this.userId = userId;
             this.password = password;
             this.catalogName = catalogName;
-            // At this point IntegradntegratedSecurity still holds its default of false, so the
+            // At this point IntegratedSecurity still holds its default of false, so the
             // built string uses the given user ID and password.
             this.connectionstring = this.ConnectionStringBuild();
         }
@@ -91,7 +91,7 @@ namespace JalroVik
             constr.UserID = this.userId;
             constr.Password = this.password;
             constr.InitialCatalog = this.catalogName;
-            constr.IntegratedSecurity = this.IntegradntegratedSecurity;
+            constr.IntegratedSecurity = this.IntegratedSecurity;
             constr.MultipleActiveResultSets = false;
             return constr.ConnectionString.ToString();
         }
@@ -182,7 +182,7 @@ namespace JalroVik
                         // values, such as SSPI, leave it unchanged.
                         if (d2.Length > 1 && d2[1].Trim().ToUpper(cultureInfo).Equals("TRUE"))
                         {
-                            this.IntegradntegratedSecurity = true;
+                            this.IntegratedSecurity = true;
                         }
                     }
                     //kullanıcı adının tutuğu kısım

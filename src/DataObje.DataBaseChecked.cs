@@ -226,14 +226,14 @@ namespace JalroVik
         /// <summary>
         /// Inserts each FirstRecords row whose check finds nothing (-1). item.Where is appended
         /// right after the table name, so it must carry its own WHERE keyword. Identity comes from
-        /// the first column's Proterties containing "Identity", with that exact case, and Columns
+        /// the first column's Properties containing "Identity", with that exact case, and Columns
         /// must not be empty. If nothing is queued, not even identity_insert on runs. Example:
         /// three records with one missing gives on, that insert, off.
         /// </summary>
         private static void DefaultRecordCreate(Table tbl, DataBaseInfo dbi = null)
         {
             bool Identity = false;
-            if (tbl.Columns[0].Proterties.Contains("Identity"))
+            if (tbl.Columns[0].Properties.Contains("Identity"))
                 Identity = true;
             if (dbi == null)
                 dbi = Program.DBI;
@@ -276,7 +276,7 @@ namespace JalroVik
                     {
                         if (!columnList.Contains(item.Name))
                         {
-                            if (Program.DL.ExeCute("ALTER TABLE " + tbl.TableName + " ADD " + item.Name + " " + item.Type + " " + item.Proterties, dbi))
+                            if (Program.DL.ExeCute("ALTER TABLE " + tbl.TableName + " ADD " + item.Name + " " + item.Type + " " + item.Properties, dbi))
                             {
                                 if (item.DefaultValueCommand != "")
                                     Program.DL.ExeCute(item.DefaultValueCommand, dbi);

@@ -91,7 +91,7 @@ namespace JalroVik
                     var column = new Column();
                     column.Name = columnName;
                     column.Type = ColumnType;
-                    column.Proterties = ColumnProperty;
+                    column.Properties = ColumnProperty;
                     column.PrimaryKey = PrimaryKey;
                     column.DefaultValueCommand = "";
                     Columns.Add(column);
@@ -134,7 +134,7 @@ namespace JalroVik
                     var column = new Column();
                     column.Name = columnName;
                     column.Type = ColumnType;
-                    column.Proterties = ColumnProperty;
+                    column.Properties = ColumnProperty;
                     column.PrimaryKey = PrimaryKey;
                     column.DefaultValueCommand = DefaultValueCommand;
                     Columns.Add(column);
@@ -190,9 +190,9 @@ namespace JalroVik
             foreach (Column item in Columns)
             {
                 if (i == 0)
-                    sb.AppendLine(item.Name + " " + item.Type + " " + item.Proterties);
+                    sb.AppendLine(item.Name + " " + item.Type + " " + item.Properties);
                 else
-                    sb.AppendLine("," + item.Name + " " + item.Type + " " + item.Proterties);
+                    sb.AppendLine("," + item.Name + " " + item.Type + " " + item.Properties);
                 i++;
             }
             if (PKeyColumn != null)
@@ -285,7 +285,7 @@ namespace JalroVik
             string Values = string.Empty;
             foreach (Column item in this.Columns)
             {
-                if (!item.Proterties.ToLower().Contains("identity"))
+                if (!item.Properties.ToLower().Contains("identity"))
                 {
                     if(ROW.Table.Columns.Contains(item.Name))
                     {
@@ -314,7 +314,7 @@ namespace JalroVik
             string Values = string.Empty;
             foreach (Column item in this.Columns)
             {
-                if (!item.Proterties.ToLower().Contains("identity"))
+                if (!item.Properties.ToLower().Contains("identity"))
                 {
                     Columns = Columns + item.Name + ",";
                     Values = Values + "@" + item.Name + ",";
@@ -334,7 +334,7 @@ namespace JalroVik
             string sart = "";
             foreach (Column item in this.Columns)
             {
-                if (item.Proterties.Contains("identity"))
+                if (item.Properties.Contains("identity"))
                 {
                     sart = "SELECT Top(1) " + item.Name + " From " + TableName + " where 1=1 ";
                 }
@@ -353,7 +353,7 @@ namespace JalroVik
             string sart = "";
             foreach (Column item in this.Columns)
             {
-                if (item.Proterties.Contains("identity"))
+                if (item.Properties.Contains("identity"))
                 {
                     sart = " Where " + item.Name + "=@" + item.Name;
                 }
@@ -367,19 +367,19 @@ namespace JalroVik
     }
 
     /// <summary>
-    /// Proterties and DefaultValueCommand start as empty strings, so the Contains and != "" checks
+    /// Properties and DefaultValueCommand start as empty strings, so the Contains and != "" checks
     /// on them work before they are set. Name and Type stay null until assigned.
     /// </summary>
     public class Column
     {
         internal string Name;
         internal string Type;
-        internal string Proterties;
+        internal string Properties;
         internal bool PrimaryKey;
         internal string DefaultValueCommand;
         public Column()
         {
-            Proterties = "";
+            Properties = "";
             DefaultValueCommand = "";
         }
     }

@@ -131,7 +131,7 @@ namespace JalroVik.Fis
         /// </summary>
         private void fisIptal(object sender, EventArgs e)
         {
-            int gonReglon = 0;
+            int gonderilenSayisi = 0;
             // Commits an unfinished tick-box edit. Without it, the box the user clicked last may
             // not yet be in its cell Value, and that row would be skipped.
             this.grdParam.EndEdit();
@@ -157,7 +157,7 @@ namespace JalroVik.Fis
             tsPrmAciklama.Text = "Fişler İptal Edildi.";
             tsPrmAciklama.ForeColor = DefaultBackColor;
             tsPrmAciklama.BackColor = Color.Black;
-            tsPrmAciklama.Text = gonReglon.ToString();
+            tsPrmAciklama.Text = gonderilenSayisi.ToString();
 
         }
 
@@ -211,7 +211,7 @@ namespace JalroVik.Fis
         /// </summary>
         private void fisGonder(object sender, EventArgs e)
         {
-            int gonReglon = 0;
+            int gonderilenSayisi = 0;
             // Commits the last tick-box edit, as in fisIptal, so the row clicked last is included.
             this.grdParam.EndEdit();
             if (this.grdParam.Rows.Count == 0)
@@ -238,7 +238,7 @@ namespace JalroVik.Fis
             tsPrmAciklama.Text = "Fişler Gönderildi.";
             tsPrmAciklama.ForeColor = DefaultBackColor;
             tsPrmAciklama.BackColor = Color.Black;
-            tsPrmAciklama.Text = gonReglon.ToString();
+            tsPrmAciklama.Text = gonderilenSayisi.ToString();
 
         }
 
