@@ -161,7 +161,7 @@ namespace JalroVik
                         {
                             // The value is the text between the first and the second '=', taken
                             // without trimming, so "Data Source = srv" gives " srv".
-                            this.hostName = d1[1].ToString();
+                            this.hostName = d1[1];
                         }
                     }
                     //veritabanı adını içeren kısım
@@ -170,7 +170,7 @@ namespace JalroVik
                         string[] d2 = item.Split('=');
                         if (d2.Length > 0)
                         {
-                            this.catalogName = d2[1].ToString();
+                            this.catalogName = d2[1];
                         }
                     }
 
@@ -191,7 +191,7 @@ namespace JalroVik
                         string[] d1 = item.Split('=');
                         if (d1.Length > 0)
                         {
-                            this.userId = d1[1].ToString();
+                            this.userId = d1[1];
                         }
                     }
                     //şifrenin tutulduğu kısım
@@ -200,7 +200,7 @@ namespace JalroVik
                         string[] d1 = item.Split(new[] { '=' }, 2);
                         if (d1.Length > 1)
                         {
-                            this.password = this.PasswordFromConnectionString(d1[1].ToString());
+                            this.password = this.PasswordFromConnectionString(d1[1]);
                         }
                     }
                 }

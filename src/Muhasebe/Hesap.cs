@@ -413,7 +413,7 @@ namespace JalroVik.Muhasebe
 			if (list == null || list.Count == 0)
 				getListe();
 			// Exact, case-sensitive code match; returns the first hit, or null for an empty code.
-			var res = list.Cast<Hesap>().Where(h => h.Kod.Equals(kod));
+			var res = list.Where(h => h.Kod.Equals(kod));
 			if (res.Count() > 0)
 			{
 				return res.First();
@@ -427,10 +427,10 @@ namespace JalroVik.Muhasebe
 				return null;
 			if (list == null || list.Count == 0)
 				getListe();
-			var res = list.Cast<Hesap>().Where(h => h.Id.Equals(Id));
+			var res = list.Where(h => h.Id.Equals(Id));
 			if (res.Count() > 0)
 			{
-				return list.Cast<Hesap>().Where(h => h.Id.Equals(Id)).ToArray()[0];
+				return list.Where(h => h.Id.Equals(Id)).ToArray()[0];
 			}
 			return null;
 		}

@@ -8,7 +8,6 @@
  * picker and button live inside the grid and are moved over the active cell on demand.
  */
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -473,7 +472,7 @@ namespace JalroVik.Param
                         this.grdParam.Rows[e.RowIndex].Cells["DEGER_STR"].Value = list.selectHesap.Kod.ToString();
                         // SqlMetin quotes the code and doubles any single quote in it.
                         Program.DL.ExeCute("UPDATE MUH_BAGLANTI SET HESAP_KODU=" + SqlMetin(list.selectHesap.Kod.ToString()) + " WHERE ID=" + this.grdParam.Rows[e.RowIndex].Cells["ID"].Value.ToString(), Program.DBI);
-                        MBaglanti mBaglanti = Baglantilar.Instance().baglantiList().Cast<MBaglanti>().Where(b => b.Id.ToString().Equals(this.grdParam.Rows[e.RowIndex].Cells["ID"].Value.ToString())).FirstOrDefault();
+                        MBaglanti mBaglanti = Baglantilar.Instance().baglantiList().Where(b => b.Id.ToString().Equals(this.grdParam.Rows[e.RowIndex].Cells["ID"].Value.ToString())).FirstOrDefault();
                         if (mBaglanti != null)
                         {
                             mBaglanti.Hesap = list.selectHesap.Kod;
@@ -534,7 +533,7 @@ namespace JalroVik.Param
                 Width = this.grdParam.Width - 200
             };
             this.grdParam.Columns.Add(HDEGER);
-            foreach (DataGridViewRow row in (IEnumerable)this.grdParam.Rows)
+            foreach (DataGridViewRow row in this.grdParam.Rows)
             {
                 // A row with an empty SOURCE keeps a table with no columns, which the bigint
                 // branch treats as having no choices.
@@ -701,7 +700,7 @@ namespace JalroVik.Param
 
             if (grdParam.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in (IEnumerable)this.grdParam.Rows)
+                foreach (DataGridViewRow row in this.grdParam.Rows)
                 {
                     // int.Parse needs every ID cell to hold a whole number. ID 55 becomes true,
                     // and ID 45 becomes false.
@@ -723,7 +722,7 @@ namespace JalroVik.Param
 
             if (grdParam.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in (IEnumerable)this.grdParam.Rows)
+                foreach (DataGridViewRow row in this.grdParam.Rows)
                 {
                     row.Cells["HDEGER"].Value = ids.Contains(int.Parse(row.Cells["ID"].Value.ToString()));
                 }
@@ -850,7 +849,7 @@ namespace JalroVik.Param
 
                 if ((sinif == "FIS_TURU") || (sinif == "FINANS_ISLEM_TURU"))
                 {
-                    foreach (DataGridViewRow row in (IEnumerable)this.grdParam.Rows)
+                    foreach (DataGridViewRow row in this.grdParam.Rows)
                     {
                         string update = "UPDATE " + sinif + " SET ";
                         // HDEGER of a checkbox cell holds a bool, so the text written is "True" or
@@ -875,7 +874,7 @@ namespace JalroVik.Param
         /// </summary>
         private void SaveMuhParam()
         {
-            foreach (DataGridViewRow row in (IEnumerable)this.grdParam.Rows)
+            foreach (DataGridViewRow row in this.grdParam.Rows)
             {
                 string dTip = row.Cells["DEGER_TIPI"].Value.ToString();
                 string deger = Convert.ToString(row.Cells["HDEGER"].Value);
@@ -1213,7 +1212,7 @@ namespace JalroVik.Param
         {
             Baglantilar baglantilar = Baglantilar.Instance();
             DataTable dt = GetParamTable();
-            foreach (MBaglanti bag in baglantilar.baglantiList().Cast<MBaglanti>().Where(i => i.Table.Equals(baglanti.Table) && i.Column.Equals(baglanti.Column) && i.Tur.Equals(baglanti.Tur)))
+            foreach (MBaglanti bag in baglantilar.baglantiList().Where(i => i.Table.Equals(baglanti.Table) && i.Column.Equals(baglanti.Column) && i.Tur.Equals(baglanti.Tur)))
             {
                 DataRow dr = dt.NewRow();
                 dr["ID"] = bag.Id;
