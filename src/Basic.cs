@@ -146,7 +146,7 @@ namespace JalroVik
                 decimal deger;
                 // The result is DepartmanaGore only when DEGER_DEC parses and equals 2. A
                 // missing row, an empty value or any other number gives KdvOraninaGore.
-                ZStokAktarimTuru = decimal.TryParse(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC").ToString(), out deger) && Convert.ToDecimal(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC")) == 2 ? StokAktarimTuru.DepartmanaGore : StokAktarimTuru.KdvOraninaGore;
+                ZStokAktarimTuru = decimal.TryParse(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC"), out deger) && Convert.ToDecimal(getFindParam(ParamTb, "SINIFI='PosKasa' AND AD='Stok Aktarım Türü'", "DEGER_DEC")) == 2 ? StokAktarimTuru.DepartmanaGore : StokAktarimTuru.KdvOraninaGore;
 
                 satMalMaliyetYansit = getFindParam(ParamTb, "AD='Sat. Malın Maliyeti Yansıt'", "DEGER_STR").ToUpper() == "TRUE";
 

@@ -1374,7 +1374,7 @@ namespace JalroVik.Fis
         {
             if (!(ProcedureName.Contains("FIS") && ProcedureName.Contains("BEKLEYEN"))) return true;
             if (!Basic.satMalMaliyetYansit) return true;
-            if (Basic.maliyetSekli == 0) return true;
+            if (Basic.maliyetSekli == MaliyetSekli.BelgeTarihindekiSonAlis) return true;
             // The time is formatted to the minute, so seconds are dropped: a run stored at
             // 10:15:40 compares as 10:15, and a change at 10:15:20 counts as newer.
             var sqlstr = "SELECT COUNT(ID) FROM SEQUNCES_DEGISIKLIK WHERE TARIH>'" +
@@ -1475,7 +1475,7 @@ namespace JalroVik.Fis
         /// </summary>
         private void menuMaliyetlendirme_Click(object sender, EventArgs e)
         {
-            var izleyecekYol = Basic.maliyetSekli == 0
+            var izleyecekYol = Basic.maliyetSekli == MaliyetSekli.BelgeTarihindekiSonAlis
                 ? "Belge tarihindeki son alış fiyatı"
                 : "Fifo";
             if (MessageBox.Show("Maliyetlendirme Türü : " + izleyecekYol + "\r\n" +
@@ -1495,7 +1495,7 @@ namespace JalroVik.Fis
         /// </summary>
         private bool MaliyetlendirmaBaslasin()
         {
-            var izleyecekYol = Basic.maliyetSekli == 0
+            var izleyecekYol = Basic.maliyetSekli == MaliyetSekli.BelgeTarihindekiSonAlis
                 ? "Belge tarihindeki son alış fiyatı"
                 : "Fifo";
             tsPrmAciklama.Text = "Maliyetlendirme : " + izleyecekYol + ",  İşlem devam ediyor. Bekleyiniz.";
@@ -1503,7 +1503,7 @@ namespace JalroVik.Fis
             tsPrmAciklama.ForeColor = System.Drawing.Color.White;
             Application.DoEvents();
             var gonderilenmetod = "";
-            if (Basic.maliyetSekli == 0)
+            if (Basic.maliyetSekli == MaliyetSekli.BelgeTarihindekiSonAlis)
                 gonderilenmetod = "EXEC BELGE_TARIHINDEKI_SON_ALIS_FIYATLARINI_YENIDEN_AL";
 
             if (Basic.maliyetSekli == MaliyetSekli.Fifo)
