@@ -227,13 +227,13 @@ namespace JalroVik
 
         /// <summary>
         /// Unlike DefaultRecordCreate, this puts " WHERE " before item.Where itself and checks a
-        /// column literally named ID. It sends identity_insert off before the inserts and on after
+        /// column literally named ID. It sends identity_insert on before the inserts and off after
         /// them. A failed insert stores its ErrorMessage text in Error and the loop goes on.
         /// </summary>
         public void CreateFirstRecord() {
             if (FirstRecords.Count > 0)
             {
-                IdentityOff();
+                IdentityOn();
                 foreach (DefaultRecord item in FirstRecords)
                 {
                     if (Program.DL.GetInt64("SELECT TOP 1 ID FROM " + TableName + " WHERE " + item.Where, -1,Program.DBI) == -1)
@@ -244,7 +244,7 @@ namespace JalroVik
                         }
                     }
                 }
-                IdentityOn();
+                IdentityOff();
             }
         }
 
@@ -334,7 +334,7 @@ namespace JalroVik
             string sart = "";
             foreach (Column item in this.Columns)
             {
-                if (item.Properties.Contains("identity"))
+                if (item.Properties.ToLower().Contains("identity"))
                 {
                     sart = "SELECT Top(1) " + item.Name + " From " + TableName + " where 1=1 ";
                 }
@@ -353,7 +353,7 @@ namespace JalroVik
             string sart = "";
             foreach (Column item in this.Columns)
             {
-                if (item.Properties.Contains("identity"))
+                if (item.Properties.ToLower().Contains("identity"))
                 {
                     sart = " Where " + item.Name + "=@" + item.Name;
                 }
@@ -431,14 +431,14 @@ namespace JalroVik
             Name = name;
             TableName = tableName;
             CreateCommand = commandText;
-            DeleteCommand = "ALTER TABLE " + TableName + " DROP INDEX Idx" + Name + "_" + TableName;
+            DeleteCommand = "DROP INDEX Idx_" + Name + "_" + TableName + " ON " + TableName;
 
         }
 
         private void CommandCreate()
         {
             CreateCommand = "Create Index Idx_" + Name + "_" + TableName + " ON " + TableName + "(" + Columns + ")";
-            DeleteCommand = "ALTER TABLE " + TableName + " DROP INDEX Idx" + Name + "_" + TableName;
+            DeleteCommand = "DROP INDEX Idx_" + Name + "_" + TableName + " ON " + TableName;
         }
 
     }

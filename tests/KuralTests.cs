@@ -1,5 +1,6 @@
 // The rules the jobs rest on that need no database: connection strings, the working period, the
-// program's own tables and procedures, the data layer's error path and the production lists.
+// program's own tables and procedures, the data layer's error path and the voucher lists' columns
+// and filters.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -51,6 +52,12 @@ public class KuralTests
         string sql = t.CreateCommandText();
         Assert.StartsWith("CREATE TABLE MUH_DENEME(\r\nID bigint Not Null\r\n,AD nvarchar(150) \r\n,SIRA int Null\r\n,DURUM bit Not Null", sql.Replace(Environment.NewLine, "\r\n"));
         Assert.Contains("PRIMARY KEY CLUSTERED\r\n([ID] ASC)", sql.Replace(Environment.NewLine, "\r\n"));
+        var k = new Table("MUH_DENEME");
+        k.ColumnsAdd("ID", "bigint", " Not Null Identity(100,1)", true);
+        k.ColumnsAdd("AD", "nvarchar(150)");
+        Assert.Equal("Update MUH_DENEME Set AD=@AD Where ID=@ID", k.GetUpdateCommandText());
+        Assert.Equal("SELECT Top(1) ID From MUH_DENEME where 1=1  And AD=@AD", k.GetFirstColumnValueCommandText());
+        Assert.Equal("DROP INDEX Idx_KOD_MUH_DENEME ON MUH_DENEME", new SqlIndex("KOD", "MUH_DENEME", "KOD").DeleteCommand);
     }
 
     [Fact]
@@ -100,6 +107,39 @@ public class KuralTests
             typeof(FisListe).GetMethod("gridGorunum", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, null);
             Assert.True(grd.Columns[kolon].Visible);
             Assert.False(grd.Columns["GIZLI"].Visible);
+        }
+    }
+
+    [Fact]
+    public void Listing_keeps_the_chosen_merge_mode_and_project_and_the_type_keeps_its_saved_mode()
+    {
+        Ortam.Hazirla();
+        Basic.ProjecList = new List<JalroVik.Ralvanor.erpBase> { new JalroVik.Ralvanor.erpBase { id = 0, name = "Proje Seçiniz" }, new JalroVik.Ralvanor.erpBase { id = 7, name = "P7" } };
+        JalroVik.Mitafen.MitafenSMM.Instance.IsSettingOK = true;
+        try
+        {
+            using (var liste = new FisListe("MUH_FIS_BEKLEYEN"))
+            {
+                liste.Show();
+                var islem = Ortam.Bul<ComboBox>(liste, "CmbIslem");
+                var birlesim = Ortam.Bul<ComboBox>(liste, "cmbBirlesim");
+                var proje = Ortam.Bul<ComboBox>(liste, "cmbProje");
+                var tur = new JalroVik.Ralvanor.erpItem { ID = 11, AD = "Satış Faturası", TIP = 2 };
+                islem.Items.Add(tur);
+                islem.SelectedItem = tur;
+                proje.SelectedIndex = 1;
+                Assert.Equal(2, birlesim.SelectedIndex);
+                Ortam.Bul<Button>(liste, "btListele").PerformClick();
+                Assert.Equal(2, birlesim.SelectedIndex);
+                Assert.True(birlesim.Enabled);
+                Assert.Equal(2, tur.TIP);
+                Assert.Equal(1, proje.SelectedIndex);
+                Assert.Equal(2, proje.Items.Count);
+            }
+        }
+        finally
+        {
+            JalroVik.Mitafen.MitafenSMM.Instance.IsSettingOK = false;
         }
     }
 }

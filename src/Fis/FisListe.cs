@@ -219,12 +219,19 @@ namespace JalroVik.Fis
             toolStripMenuItem2.Visible = ProcedureName.Contains("FIS") && ProcedureName.Contains("BEKLEYEN");
             menuMaliyetlendirme.Visible = ProcedureName.Contains("FIS") && ProcedureName.Contains("BEKLEYEN");
 
-            // The merge combo resets to "Birebir" (index 0) and stays disabled until
-            // CmbIslem_SelectedIndexChanged enables it for a chosen type.
-            cmbBirlesim.SelectedIndex = 0;
-            cmbBirlesim.Enabled = false;
-            cmbProje.Items.AddRange(Basic.ProjecList.ToArray());
-            if (cmbProje.Items.Count > 0) cmbProje.SelectedIndex = 0;
+            // On the first load the merge combo starts at "Birebir" (index 0) and stays disabled
+            // until CmbIslem_SelectedIndexChanged enables it for a chosen type; later loads keep
+            // the chosen merge mode and project.
+            if (cmbBirlesim.SelectedIndex < 0)
+            {
+                cmbBirlesim.SelectedIndex = 0;
+                cmbBirlesim.Enabled = false;
+            }
+            if (cmbProje.Items.Count == 0)
+            {
+                cmbProje.Items.AddRange(Basic.ProjecList.ToArray());
+                if (cmbProje.Items.Count > 0) cmbProje.SelectedIndex = 0;
+            }
 
             // Contains("MUH_FIS_GITMIS") matches only that mode, which is the only mode
             // menuFarkVerenGitmisFisler_Click handles.
@@ -1034,7 +1041,7 @@ namespace JalroVik.Fis
             decimal? gt = 0;
             decimal? bt = 0;
             decimal? ct = 0;
-            // Read before formLoad, which resets cmbBirlesim to index 0.
+            // The merge code of this listing, for grdParam_CellValueChanged.
             oldBirlesim = "B";
             if (cmbBirlesim.SelectedIndex > 0)
             {
